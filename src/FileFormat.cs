@@ -1,6 +1,3 @@
-using System.Drawing;
-using THB.ImageLib;
-
 namespace PELDEBEX.Library.Image
 {
      /// <summary>

@@ -57,5 +57,3 @@ namespace THB.TWAIN
         public void SetLicense(string key) => License = key;
     }
 }
-
-namespace THB.ImageLib { }
